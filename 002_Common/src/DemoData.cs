@@ -3554,3 +3554,14 @@ namespace Common
         }
     }
 }
+
+namespace Common
+{
+    public class DemoUser
+    {
+        public string Name { get; set; }
+        public string Email { get; set; }
+        public string Country { get; set; }
+        public string Phone { get; set; }
+    }
+}
