@@ -12,6 +12,7 @@ using System.Diagnostics;
 using RestSharp;
 using System.Reflection;
 using System.Linq;
+using msFolder = Common.msStructure;
 
 namespace MetaInstaller
 {

@@ -42,6 +42,16 @@ namespace MetaInstaller
             // Must run before the first window is created, or WinForms throws
             // InvalidOperationException.
             Application.SetCompatibleTextRenderingDefault(false);
+            RunMainForm();
+        }
+
+        /// <summary>
+        /// MainForm's fields are of Common and Telerik types, which Mono loads when it compiles the
+        /// method that creates the form; so that is not Main, which registers them first.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private static void RunMainForm()
+        {
             Application.Run(new MainForm());
         }
 

@@ -55,5 +55,14 @@ namespace MetaInstaller.Properties {
                 return ResourceManager.GetString("RestServer", resourceCulture);
             }
         }
+    
+        /// <summary>
+        ///   Looks up the localized string for the password of the installer's tail files.
+        /// </summary>
+        public static string TailFilesPassword {
+            get {
+                return ResourceManager.GetString("TailFilesPassword", resourceCulture);
+            }
+        }
     }
 }
