@@ -688,6 +688,7 @@ namespace MetaInstaller
                      this.Invoke(new MethodInvoker(delegate
                      {
                          btnUninstall.Enabled = true;
+                         btnUninstall.Visible = true;
                          // Lets animate progressbar to completion
                          progresInstalling.Value = progresInstalling.Maximum;
                      }));

@@ -104,7 +104,7 @@ namespace Telerik.WinControls.UI
 
     public class RadWizard : Control, ISupportInitialize
     {
-        const int StripTop = 431, LeftBand = 150;
+        const int StripTop = 431;
         readonly List<WizardPage> _known = new List<WizardPage>();
         WizardPage _selected;
 
@@ -210,16 +210,19 @@ namespace Telerik.WinControls.UI
         {
             base.OnPaint(e);
             Graphics g = e.Graphics;
-            using (Brush strip = new SolidBrush(SystemColors.Control))
-                g.FillRectangle(strip, 0, StripTop, Width, Height - StripTop);
-            if (_selected == null)
+            if (_selected == null || _selected.ContentArea == null)
                 return;
+            // The Designer placed the content areas, and Windows Forms scales them with the font:
+            // the strip starts below them, and the band of welcome pages is left of them.
+            Rectangle content = _selected.ContentArea.Bounds;
+            using (Brush strip = new SolidBrush(SystemColors.Control))
+                g.FillRectangle(strip, 0, content.Bottom, Width, Height - content.Bottom);
             if (IsBanded(_selected))
             {
                 if (WelcomeImage != null)
-                    g.DrawImage(WelcomeImage, new Rectangle(0, 0, LeftBand, StripTop));
+                    g.DrawImage(WelcomeImage, new Rectangle(0, 0, content.Left, content.Bottom));
                 using (Font title = new Font(Font.FontFamily, 14, FontStyle.Bold))
-                    g.DrawString(_selected.Title, title, Brushes.Black, LeftBand + 12, 16);
+                    g.DrawString(_selected.Title, title, Brushes.Black, content.Left + 12, 16);
                 return;
             }
             Image icon = _selected.Icon ?? PageHeaderIcon;
@@ -230,7 +233,7 @@ namespace Telerik.WinControls.UI
                     g.DrawString(_selected.Title, title, Brushes.Black, 14, 12);
             if (_selected.HeaderVisibility == ElementVisibility.Visible)
                 g.DrawString(_selected.Header, Font, Brushes.DimGray, 28, 38);
-            g.DrawLine(Pens.LightGray, 0, 62, Width, 62);
+            g.DrawLine(Pens.LightGray, 0, content.Top - 2, Width, content.Top - 2);
         }
 
         public void BeginInit() { }
