@@ -947,7 +947,7 @@ namespace MetaInstaller
                             this.Visible = false;
                             Thread.Sleep(1000);
                             _logger.LogMessage("WaitForInputIdle Done");
-                            btnQuit2.PerformClick();
+                            btnQuit2_Click(btnQuit2, EventArgs.Empty);
 
                         }
 

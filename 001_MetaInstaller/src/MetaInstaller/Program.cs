@@ -53,6 +53,9 @@ namespace MetaInstaller
         private static void RunMainForm()
         {
             Application.Run(new MainForm());
+            // Mono's Application.Exit raises FormClosing but not FormClosed, which stops the usage
+            // log's foreground thread; the process ends here as it would once that thread ends.
+            Environment.Exit(0);
         }
 
         /// <summary>
