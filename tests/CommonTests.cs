@@ -172,5 +172,19 @@ namespace Tests
             Assert.Equal(new[] { "{Application Folder}", "sub", "{DataDir}", "{Start Menu}", "{Desktop}" }, names);
             Assert.Same(conf.FindFolderByName("sub"), menu.ParentStructure);
         }
+
+        [Fact]
+        public void CallsOfTheProductsOtherPrograms()
+        {
+            Assert.Equal("CTRL+ALT+S", new msShortkey() { Control = true, Alt = true, Key = 'S' }.KeysString());
+            var advices = new msAdvices();
+            advices.New(msAdviceSeverity.Advice, "first");
+            msAdvice warning = advices.New(msAdviceSeverity.Warning, "second");
+            Assert.Same(advices[1], warning);
+            Assert.Equal("second", warning.Message);
+            var remote = new RemoteConfiguration(SampleConfiguration());
+            Assert.Equal("1.2.3", remote.ProductVersion);
+            Assert.Equal("Sample", remote.ProductName);
+        }
     }
 }

@@ -212,7 +212,7 @@ namespace Tests
                 gui.ClickAt(500, 200);
                 gui.Type(" Doe");
                 gui.Press("Verify");
-                gui.Window("^Confirm your email address$");
+                gui.Focus("^Confirm your email address$");
                 Assert.Contains("E-mail to Jane Doe <jane@example.org>", _server.Text);
                 gui.Type(_server.Text.Split(' ').Last().Trim());
                 gui.Press("Confirm");
