@@ -266,7 +266,10 @@ namespace Tests
         [Fact]
         public void FullInstallationThroughTerminalPage()
         {
-            string data = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "MetaQuotes", "Terminal", Guid.NewGuid().ToString("N"));
+            string root = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "MetaQuotes", "Terminal");
+            if (Directory.Exists(root))
+                Directory.Delete(root, true);
+            string data = Path.Combine(root, Guid.NewGuid().ToString("N"));
             string terminal = Path.Combine(_dir, "terminal");
             Directory.CreateDirectory(Path.Combine(data, "MQL4"));
             File.WriteAllText(Path.Combine(data, "origin.txt"), terminal, Encoding.Unicode);

@@ -179,19 +179,19 @@ namespace Tests
         {
             string root = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "MetaQuotes", "Terminal");
             string dir = CommonTests.TempDir();
+            string prefix = Path.GetFileName(dir);
             foreach (string id in new[] { "MT4ID", "MT5ID", "NOORIGIN" })
             {
-                Directory.CreateDirectory(Path.Combine(root, id, id == "MT5ID" ? "MQL5" : "MQL4"));
+                Directory.CreateDirectory(Path.Combine(root, prefix + id, id == "MT5ID" ? "MQL5" : "MQL4"));
                 if (id != "NOORIGIN")
-                    File.WriteAllText(Path.Combine(root, id, "origin.txt"), Path.Combine(dir, id) + "\r\n", Encoding.Unicode);
+                    File.WriteAllText(Path.Combine(root, prefix + id, "origin.txt"), Path.Combine(dir, id) + "\r\n", Encoding.Unicode);
             }
-            var found = new MetatraderTerminals().Where(t => t.DataDir.StartsWith(root)).OrderBy(t => t.DataDir).ToList();
+            var found = new MetatraderTerminals().Where(t => t.DataDir.StartsWith(Path.Combine(root, prefix))).OrderBy(t => t.DataDir).ToList();
             Assert.Equal(2, found.Count);
             Assert.Equal(MetatraderType.Mt4, found[0].Type);
             Assert.Equal(Path.Combine(dir, "MT4ID"), found[0].TerminalDir);
             Assert.Equal(MetatraderType.Mt5, found[1].Type);
-            Assert.Equal(Path.Combine(root, "MT5ID"), found[1].DataDir);
-            Directory.Delete(root, true);
+            Assert.Equal(Path.Combine(root, prefix + "MT5ID"), found[1].DataDir);
         }
 
         [Fact]

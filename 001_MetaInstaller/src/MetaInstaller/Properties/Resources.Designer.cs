@@ -55,7 +55,7 @@ namespace MetaInstaller.Properties {
                 return ResourceManager.GetString("RestServer", resourceCulture);
             }
         }
-    
+        
         /// <summary>
         ///   Looks up the localized string for the password of the installer's tail files.
         /// </summary>
