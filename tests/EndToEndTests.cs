@@ -197,8 +197,12 @@ namespace Tests
         public void RegistrationChecksFieldsAndEmailAndIsRemembered()
         {
             string setup = MakeSetup("register-key", RemoveDataDir);
+            // A small heap makes the collector run, and finalize closed dialogs, while the test
+            // goes on.
+            Environment.SetEnvironmentVariable("MONO_GC_PARAMS", "nursery-size=256k,soft-heap-limit=2m");
             using (var gui = Run(setup))
             {
+                Environment.SetEnvironmentVariable("MONO_GC_PARAMS", null);
                 gui.Window(gui.MainTitle);
                 gui.ClickAt(NextX, NextY);
                 gui.ClickAt(324, 200);
@@ -214,12 +218,24 @@ namespace Tests
                 gui.Press("Verify");
                 gui.Focus("^Confirm your email address$");
                 Assert.Contains("E-mail to Jane Doe <jane@example.org>", _server.Text);
-                gui.Type(_server.Text.Split(' ').Last().Trim());
+                string code = _server.Text.Split(' ').Last().Trim();
+                gui.Type("wrong");
+                gui.Press("Confirm");
+                gui.Answer("^Warning$");
+                gui.ClickIn("^Confirm your email address$", 200, 150);
+                gui.Key("ctrl+a");
+                gui.Type(code);
                 gui.Press("Confirm");
                 Assert.True(gui.Shows("Product Folder"));
+                for (int i = 0; i < 10; i++)
+                {
+                    gui.Press("Select");
+                    gui.Answer("^Browse For Folder$", "Escape");
+                }
+                Assert.False(gui.Process.HasExited, gui.Output.ToString());
                 gui.Press("Cancel");
                 gui.Answer("^Quit installer\\?$");
-                gui.WaitExit();
+                Assert.Equal(0, gui.WaitExit());
             }
             using (var gui = Run(setup))
             {

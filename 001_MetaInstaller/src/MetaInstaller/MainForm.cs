@@ -818,7 +818,9 @@ namespace MetaInstaller
                     {
                         formRegConfirmation fConfirm = new formRegConfirmation(_configuration, response.Data.Userid);
                         fConfirm.ThemeName = this.Wizard1.ThemeName;
-                        if (fConfirm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                        var confirmResult = fConfirm.ShowDialog();
+                        fConfirm.Dispose();
+                        if (confirmResult == System.Windows.Forms.DialogResult.OK)
                         {
                             panel4.Enabled = false;
                             btnRegVerify2.Visible = false;
