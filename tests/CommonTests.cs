@@ -171,6 +171,10 @@ namespace Tests
             conf.Structure.ForEachStruct(null, delegate (msStructure S) { names.Add(S.Name); });
             Assert.Equal(new[] { "{Application Folder}", "sub", "{DataDir}", "{Start Menu}", "{Desktop}" }, names);
             Assert.Same(conf.FindFolderByName("sub"), menu.ParentStructure);
+
+            Assert.Equal(2, conf.FindFolderByName("{Application Folder}").TotalFiles);
+            Assert.True(conf.Structure.RemoveStructure(conf.FindFolderByName("{DataDir}")));
+            Assert.Null(conf.FindFolderByName("{DataDir}"));
         }
 
         [Fact]

@@ -10,6 +10,9 @@ namespace Common
     /// </summary>
     public class DemoData : List<DemoUser>
     {
+        // One Random for all calls, so calls within one clock tick do not share a seed.
+        static readonly Random rnd = new Random();
+
         /// <summary>
         /// Returns one entry chosen at random from the current contents. The entry is returned by
         /// reference, not copied, so changes a caller makes to its fields show up in the list and
@@ -18,11 +21,6 @@ namespace Common
         /// </summary>
         public DemoUser TakeOne()
         {
-            // A new Random is made on every call and seeded from the system clock. Several calls
-            // made within the same clock tick therefore get the same seed and return the same
-            // entry. Keeping one Random instance alive between calls would avoid repeats caused by
-            // the seed.
-            Random rnd = new Random();
             // Next(0, Count) gives an index from 0 up to Count - 1, so the index is always valid
             // while the list holds entries. With the full list of a few hundred records, any index
             // in that range can come out. If the list has been cleared, Next(0, 0) returns 0 and

@@ -195,13 +195,12 @@ namespace Common
                         RollbackItem(Messaging, i, Silent);
                     }
                 }
+                Messaging.Message(msMessageType.Public, "Uninstalled successfully");
             }
             catch (Exception Ex)
             {
-                Messaging.Message(msMessageType.Debug, "Error by Rollback. {0}", Ex.Message);
+                Messaging.Message(msMessageType.Error, "Error by Rollback. {0}", Ex.Message);
             }
-            // Printed in every case, even after an exception or an early stop.
-            Messaging.Message(msMessageType.Public, "Uninstalled successfully");
         }
     }
 

@@ -33,9 +33,9 @@ namespace Common
 
         public Icon FileIcon()
         {
-            if (Source != null)
+            if (!string.IsNullOrEmpty(Source))
             {
-                // Throws if Source is empty or does not point to a file; only null is guarded.
+                // Throws if Source does not point to a file; only null and empty are guarded.
                 return Icon.ExtractAssociatedIcon(Source);
             } else
             {

@@ -86,6 +86,7 @@ namespace Common
                             Rectangle tileRectangle = new Rectangle(0, 0, copy.Width, copy.Height);
                             graphics.DrawImage(bmp, tileRectangle, tileRectangle, GraphicsUnit.Pixel);
                         }
+                        bmp.Dispose();
 
                         this.Image = copy;
                     }
@@ -182,8 +183,7 @@ namespace Common
             }
         }
         /// <summary>
-        /// Files of the base are read from this, not from BaseStruct, so nested calls reprocess
-        /// this node's files and files of sub-levels are visited more than once.
+        /// Visits the files of the base, then those of each sub-level, each file once.
         /// </summary>
         public void ForEachFile(msStructure BaseStruct, delForeachFile Todo)
         {
@@ -191,17 +191,13 @@ namespace Common
             {
                 BaseStruct = this;
             }
-            foreach (msFile F in Files)
+            foreach (msFile F in BaseStruct.Files)
             {
                 Todo(F);
             }
 
             foreach (msStructure STRUC in BaseStruct.SubStructure)
             {
-                foreach (msFile F in STRUC.Files)
-                {
-                    Todo(F);
-                }
                 ForEachFile(STRUC, Todo);
             }
         }
@@ -241,11 +237,9 @@ namespace Common
                 }
                 if (RemoveStructure(ToDelete, S) == true)
                 {
-                    break;
+                    return true;
                 }
             }
-            // A removal found in a nested level only breaks the loop; false is still returned to
-            // the caller.
             return false;
         }
 
