@@ -253,10 +253,11 @@ namespace Tests
             using (var gui = Run(MakeSetup("plain-key", conf =>
             {
                 RemoveDataDir(conf);
-                conf.FindFolderByName("{Application Folder}").Files.Add(new msFile() { Filename = "huge.bin", Source = "/missing/huge.bin", FileSize = 1L << 50 });
+                // huge.bin shares SampleEA.exe's entry in the installer: only its size is huge.
+                msStructure app = conf.FindFolderByName("{Application Folder}");
+                app.Files.Add(new msFile() { FileId = app.Files[0].FileId, Filename = "huge.bin", Source = "/missing/huge.bin", FileSize = 1L << 50 });
             })))
             {
-                gui.Answer("^Error$");
                 gui.Window(gui.MainTitle);
                 gui.ClickAt(NextX, NextY);
                 gui.ClickAt(NextX, NextY);
@@ -296,6 +297,8 @@ namespace Tests
             {
                 gui.Window(gui.MainTitle);
                 gui.ClickAt(NextX, NextY);
+                gui.ClickAt(60, 177);
+                gui.ClickAt(60, 177);
                 gui.ClickAt(NextX, NextY);
                 gui.Answer("^Missing selection$");
                 gui.ClickAt(140, 177, 2);
@@ -330,10 +333,11 @@ namespace Tests
             using (var gui = Run(MakeSetup("plain-key", conf =>
             {
                 RemoveDataDir(conf);
-                conf.FindFolderByName("{Application Folder}").AddSub("sub").Files.Add(new msFile() { Filename = "lost.bin", Source = "/missing/lost.bin" });
+                // The folder readme.txt cannot be made beside the installed file readme.txt.
+                msStructure folder = conf.FindFolderByName("{Application Folder}");
+                folder.AddSub("readme.txt").Files.Add(new msFile() { Filename = "inner.txt", Source = folder.Files[0].Source });
             })))
             {
-                gui.Answer("^Error$");
                 gui.Window(gui.MainTitle);
                 Install(gui, app);
                 Assert.True(gui.Shows("Uninstalled successfully"));

@@ -281,6 +281,7 @@ namespace MetaInstaller
                                             {
                                                 _logger.LogWarning("File: {0} {1}, Size: {2} does not exist", thefile.FileId, thefile.Filename, thefile.FileSize);
                                                 MessageBox.Show(string.Format("Broken installer {0} {1}, contact vendor", thefile.FileId, thefile.Filename), "Error");
+                                                ret = false;
 
                                             }
                                         });
@@ -503,7 +504,7 @@ namespace MetaInstaller
 
             if (e.SelectedPage == WizardPages.FindPage("Metatrader") && WizardNextPage.Id>WizardSelectedPage.Id)
             {
-                int c = gridTerminals.Rows.Cast<DataGridViewRow>().Count(R => R.Cells[0].Value != null);
+                int c = gridTerminals.Rows.Cast<DataGridViewRow>().Count(R => true.Equals(R.Cells[0].Value));
                 if (c == 0)
                 {
                     e.Cancel = true;
@@ -581,7 +582,7 @@ namespace MetaInstaller
                          _loggerInstallation.LogMessage("Installing MT4, Count: {0}", MT4FilesCount);
                          foreach (DataGridViewRow row in gridTerminals.Rows)
                          {
-                             if (row.Tag != null && row.Tag is Metatrader && row.Cells[0].Value != null)
+                             if (row.Tag != null && row.Tag is Metatrader && true.Equals(row.Cells[0].Value))
                              {
                                  Metatrader mt = row.Tag as Metatrader;
                                  Installer.InstallGeneric("{DataDir}", mt.DataDir);
@@ -634,6 +635,7 @@ namespace MetaInstaller
                          string config = uconfig.AsXML();
                          _logger.LogObject("XML Created successfully", config);
                          tailer.AddBytes("Configuration", Encoding.Unicode.GetBytes(config));
+                         tailer.Dispose();
                          _logger.LogMessage("Configuration added to tail");
                          _messager.Message(msMessageType.Debug, "Uninstaller successfully profiled.");
 
@@ -663,7 +665,7 @@ namespace MetaInstaller
                                  mhm2 += cb.Bounds.Height;
                                  cb.Width = 300;
                                  if (maxcb-- > 0)
-                                     panel3.Controls.Add(cb);
+                                     this.Invoke(new MethodInvoker(delegate { panel3.Controls.Add(cb); }));
                              }
                          });
 
@@ -979,7 +981,7 @@ namespace MetaInstaller
             if (e.RowIndex >= 0 && e.ColumnIndex >= 0)
             {
                 DataGridViewRow row = gridTerminals.Rows[e.RowIndex];
-                if (row.Cells[0].Value == null)
+                if (!true.Equals(row.Cells[0].Value))
                     row.Cells[0].Value = true;
                 else
                     row.Cells[0].Value = null;

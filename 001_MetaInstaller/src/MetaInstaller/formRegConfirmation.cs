@@ -118,12 +118,21 @@ namespace MetaInstaller
             DialogResult = DialogResult.Abort;
         }
 
+        // ShowDialog starts from no result and the window's close button gives Cancel: any result
+        // but OK is reported as Abort.
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (DialogResult != DialogResult.OK)
+                DialogResult = DialogResult.Abort;
+            base.OnFormClosing(e);
+        }
+
         private void btnOK_Click(object sender, EventArgs e)
         {
             txtCode.Text = txtCode.Text.Trim();
-            // The trimmed code must be at least 3 characters. Shorter input never reaches the
-            // server.
-            if (txtCode.Text.Length > 2 && !(Regex.IsMatch(txtCode.Text, "/[a-zA-Z0-9]+/")))
+            // The trimmed code must be at least 3 characters, letters and digits only. Other input
+            // never reaches the server.
+            if (txtCode.Text.Length > 2 && !(Regex.IsMatch(txtCode.Text, "[^a-zA-Z0-9]")))
             {
                 RestClient cli = new RestClient(Properties.Resources.RestServer);
                 RestRequest req = new RestRequest("/feaRegVerifyClient", Method.POST);

@@ -5,6 +5,7 @@ using System.Collections.Specialized;
 using System.Linq;
 using System.Net;
 using System.Threading;
+using System.Web;
 using Common;
 
 namespace MetaInstaller
@@ -112,7 +113,7 @@ namespace MetaInstaller
             get
             {
                 // Key "a" and value "1" give {"K":"a","V":"1"}.
-                return string.Format("{{\"K\":\"{0}\",\"V\":\"{1}\"}}", key, value);
+                return string.Format("{{\"K\":\"{0}\",\"V\":\"{1}\"}}", HttpUtility.JavaScriptStringEncode(key), HttpUtility.JavaScriptStringEncode(value));
             }
         }
     }
