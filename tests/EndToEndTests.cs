@@ -297,6 +297,7 @@ namespace Tests
             {
                 gui.Window(gui.MainTitle);
                 gui.ClickAt(NextX, NextY);
+                // The terminal's box ticked and unticked again is no selection.
                 gui.ClickAt(60, 177);
                 gui.ClickAt(60, 177);
                 gui.ClickAt(NextX, NextY);
