@@ -6,7 +6,7 @@ namespace Tests
     public class MetaInstallerTests
     {
         internal static readonly string Top = Path.GetFullPath(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
-        internal static readonly string Exe = Path.Combine(Top, "001_MetaInstaller/src/MetaInstaller/bin/Debug/net48/MetaInstaller.exe");
+        internal static readonly string Exe = Path.Combine(Top, "MetaInstaller/bin/Debug/net48/MetaInstaller.exe");
 
         [Fact]
         public void RefusesToStartWithoutConfiguration()
