@@ -503,7 +503,7 @@ namespace MetaInstaller
             this.btnNewTerminal.Text = "Add New Terminal";
             this.btnNewTerminal.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnNewTerminal.UseVisualStyleBackColor = true;
-            this.btnNewTerminal.Click += new System.EventHandler(this.button1_Click);
+            this.btnNewTerminal.Click += new System.EventHandler(this.btnNewTerminal_Click);
             // 
             // btnMTRefresh
             // 
@@ -516,7 +516,7 @@ namespace MetaInstaller
             this.btnMTRefresh.Text = "Refresh";
             this.btnMTRefresh.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnMTRefresh.UseVisualStyleBackColor = true;
-            this.btnMTRefresh.Click += new System.EventHandler(this.button2_Click);
+            this.btnMTRefresh.Click += new System.EventHandler(this.btnMTRefresh_Click);
             // 
             // gridTerminals
             // 

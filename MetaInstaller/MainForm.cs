@@ -63,7 +63,7 @@ namespace MetaInstaller
             mnLabel1.Text = "Live Config";
 
             
-            if (!TryLoadConfiguration2(System.Windows.Forms.Application.ExecutablePath))
+            if (!TryLoadConfiguration(System.Windows.Forms.Application.ExecutablePath))
             {
                 mnLabel1.Text = "Alternative Configuration";
                 _logger.LogMessage("Exitcode -2. Broken or no configuration");
@@ -224,7 +224,7 @@ namespace MetaInstaller
                 {
                     Wizard1.ThemeName = Themename;
                     lblSignature.ThemeName = Themename;
-                    break; ;
+                    break;
                 }
             }
         }
@@ -235,7 +235,7 @@ namespace MetaInstaller
             set { base.Text = value; }
         }
         //--------------------------------------------------------------------
-        bool TryLoadConfiguration2(string TailFilename)
+        bool TryLoadConfiguration(string TailFilename)
         {
             this._logger.EnterMethod(this, "TryLoadConfiguration(" + TailFilename + ")");
             bool ret = false;
@@ -254,15 +254,15 @@ namespace MetaInstaller
                         {
                             tailMe.GetFile("Configuration", s);
 
-                            byte[] x = s.ToArray();
-                            _logger.LogMessage("Loaded config from exe successfully. Size: {0}", x.Length);
+                            byte[] encrypted = s.ToArray();
+                            _logger.LogMessage("Loaded config from exe successfully. Size: {0}", encrypted.Length);
                             // configuration key placeholder, set to the real key
                             byte[] ekey = new byte[] { 0, 0, 0, 0, 0, 0, 0, 0 };
-                            byte[] div_x = Crypto.Decrypt(x, ekey, ekey);
-                            if (div_x.Length > 0)
+                            byte[] decrypted = Crypto.Decrypt(encrypted, ekey, ekey);
+                            if (decrypted.Length > 0)
                             {
                                 XmlSerializer ser = new XmlSerializer(typeof(Configuration));
-                                using (MemoryStream mem = new MemoryStream(div_x))
+                                using (MemoryStream mem = new MemoryStream(decrypted))
                                 {
                                     var o = ser.Deserialize(mem);
                                     if (o is Configuration)
@@ -389,8 +389,8 @@ namespace MetaInstaller
         private void setupGridTerminals()
         {
             gridTerminals.Columns.Clear();
-            var DataGridViewCheckBoxCell = new DataGridViewCheckBoxColumn(false);
-            gridTerminals.Columns[gridTerminals.Columns.Add(DataGridViewCheckBoxCell)].HeaderText = "Selection";
+            var selectionColumn = new DataGridViewCheckBoxColumn(false);
+            gridTerminals.Columns[gridTerminals.Columns.Add(selectionColumn)].HeaderText = "Selection";
             int i = gridTerminals.Columns.Add(new DataGridViewImageColumn());
             DataGridViewImageColumn imgColumn = (DataGridViewImageColumn)gridTerminals.Columns[i];
             imgColumn.HeaderText = "Icon";
@@ -531,7 +531,7 @@ namespace MetaInstaller
             
         }
         //---------------------------------------------------------------------
-        private void button2_Click(object sender, EventArgs e)
+        private void btnMTRefresh_Click(object sender, EventArgs e)
         {
             gridTerminals.Rows.Clear();
             
@@ -595,16 +595,16 @@ namespace MetaInstaller
                      }
 
                      // Add Metalibrary to WINDIR
-                     msFolder wind = _configuration.FindFolderByName("{WinDir}");
-                     if (wind != null)
+                     msFolder winDir = _configuration.FindFolderByName("{WinDir}");
+                     if (winDir != null)
                      {
-                         if (wind.Files.Find(delegate(msFile x) { return x.Filename.Equals("Metasetup.dll"); }) == null)
+                         if (winDir.Files.Find(delegate(msFile x) { return x.Filename.Equals("Metasetup.dll"); }) == null)
                          {
                              try
                              {
                                  string s = Path.GetTempFileName();
                                  File.WriteAllBytes(s, msInstaller.GetMetaLib());
-                                 wind.Files.Add(new msFile() { Filename = "Metasetup.dll", Source = s, FileSize = new FileInfo(s).Length });
+                                 winDir.Files.Add(new msFile() { Filename = "Metasetup.dll", Source = s, FileSize = new FileInfo(s).Length });
 
                              }
                              catch (Exception x)
@@ -646,8 +646,8 @@ namespace MetaInstaller
 
                          // Add launch checkbox
 
-                         int mhm = cbStart.Left;
-                         int mhm2 = cbStart.Top;
+                         int cbLeft = cbStart.Left;
+                         int cbTop = cbStart.Top;
                          int maxcb = 8;
                          _configuration.Structure.ForEachFile(null, delegate(msFile fl)
                          {
@@ -658,11 +658,11 @@ namespace MetaInstaller
                                  {
                                      Text = "Start " + fl.Filename,
                                      Checked = false,
-                                     Top = mhm2,
-                                     Left = mhm,
+                                     Top = cbTop,
+                                     Left = cbLeft,
                                      Tag = fl.InstalledPath
                                  };
-                                 mhm2 += cb.Bounds.Height;
+                                 cbTop += cb.Bounds.Height;
                                  cb.Width = 300;
                                  if (maxcb-- > 0)
                                      this.Invoke(new MethodInvoker(delegate { panel3.Controls.Add(cb); }));
@@ -884,8 +884,8 @@ namespace MetaInstaller
             
             
             long freebytes = Misc.DriveFreeSpace(dir);
-            long neederBytes = _configuration.TotalFileSize + (1024L);
-            lblAvailableSpace.ForeColor = neederBytes > freebytes ? System.Drawing.Color.Red : System.Drawing.Color.Green;
+            long neededBytes = _configuration.TotalFileSize + (1024L);
+            lblAvailableSpace.ForeColor = neededBytes > freebytes ? System.Drawing.Color.Red : System.Drawing.Color.Green;
 
             lblAvailableSpace.Text = string.Format("Available Disk space : {0} MB", Math.Round((double)(Misc.DriveFreeSpace(dir) / 1024L / 1024L)));
 
@@ -1019,7 +1019,6 @@ namespace MetaInstaller
         {
             try
             {
-                int escape = msg.WParam.ToInt32();
                 return base.ProcessCmdKey(ref msg, keyData);
             }
             catch(Exception x)
@@ -1083,7 +1082,7 @@ namespace MetaInstaller
                         {
                             try
                             {
-                                Process P = Process.Start(aFile);
+                                Process.Start(aFile);
                                 started = true;
                             }
                             catch
@@ -1151,7 +1150,7 @@ namespace MetaInstaller
             MessageBox.Show("Demo Data has been filled for you, you may chang it if you want","Debug mode");
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnNewTerminal_Click(object sender, EventArgs e)
         {
             if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
             {
