@@ -126,41 +126,37 @@ namespace Common
 
         public List<string> AsListString(string key, List<string> DefaultValue = null)
         {
-            object ANYREG = (object)this[key];
+            object ANYREG = this[key];
             if (ANYREG == null)
             {
                 return DefaultValue;
             }
-            List<string> T = new List<string>();
             var serializer = new XmlSerializer(typeof(List<string>));
-            var test = new StringReader((string)ANYREG);
-            var xReader = System.Xml.XmlReader.Create(test);
+            var stringReader = new StringReader((string)ANYREG);
+            var xReader = System.Xml.XmlReader.Create(stringReader);
 
             // Malformed XML or a value written with a different element type throws here; no
             // default is returned in that case.
-            T = (List<string>)serializer.Deserialize(xReader);
-            return T;
+            return (List<string>)serializer.Deserialize(xReader);
         }
 
         public List<int> AsListInt(string key, List<int> DefaultValue = null)
         {
-            object ANYREG = (object)this[key];
+            object ANYREG = this[key];
             if (ANYREG == null)
             {
                 return DefaultValue;
             }
-            List<int> T = new List<int>();
             var serializer = new XmlSerializer(typeof(List<int>));
-            var test = new StringReader((string)ANYREG);
-            var xReader = System.Xml.XmlReader.Create(test);
+            var stringReader = new StringReader((string)ANYREG);
+            var xReader = System.Xml.XmlReader.Create(stringReader);
 
-            T = (List<int>)serializer.Deserialize(xReader);
-            return T;
+            return (List<int>)serializer.Deserialize(xReader);
         }
 
         public bool AsBool(string key, bool DefaultValue = false)
         {
-            object ANYREG = (object)this[key];
+            object ANYREG = this[key];
             if (ANYREG == null)
             {
                 return DefaultValue;
@@ -186,7 +182,7 @@ namespace Common
 
         public string AsString(string key, string DefaultValue = null)
         {
-            object ANYREG = (object)this[key];
+            object ANYREG = this[key];
             if (ANYREG == null)
             {
                 return DefaultValue;
@@ -199,7 +195,7 @@ namespace Common
 
         public double AsDouble(string key, double DefaultValue = 0.00)
         {
-            object ANYREG = (object)this[key];
+            object ANYREG = this[key];
             if (ANYREG == null)
             {
                 return DefaultValue;
@@ -220,16 +216,13 @@ namespace Common
             }
             else
             {
-                var I = AsInteger(key);
-                Color C = new Color();
-                C = Color.FromArgb(I);
-                return C;
+                return Color.FromArgb(AsInteger(key));
             }
         }
 
         public decimal AsDecimal(string key, decimal DefaultValue = 0)
         {
-            object ANYREG = (object)this[key];
+            object ANYREG = this[key];
             if (ANYREG == null)
             {
                 return DefaultValue;
@@ -242,7 +235,7 @@ namespace Common
 
         public Int32 AsInteger(string key, Int32 DefaultValue = 0)
         {
-            object ANYREG = (object)this[key];
+            object ANYREG = this[key];
             if (ANYREG == null)
             {
                 return DefaultValue;

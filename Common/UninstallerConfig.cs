@@ -259,8 +259,8 @@ namespace Common
             {
                 using (var stream = new MemoryStream(Encoding.Unicode.GetBytes(XML)))
                 {
-                    XmlSerializer xArchives = new XmlSerializer(typeof(UninstallerConfig));
-                    object O = xArchives.Deserialize(stream);
+                    XmlSerializer serializer = new XmlSerializer(typeof(UninstallerConfig));
+                    object O = serializer.Deserialize(stream);
                     if (O is UninstallerConfig)
                     {
                         return ((UninstallerConfig)O);

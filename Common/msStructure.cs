@@ -97,7 +97,7 @@ namespace Common
         public bool isStatic = true;
         public bool isSelectable = true;
         public bool allowSubFolders = true;
-        string TreeStringString = "";
+        string _treeString = "";
         /// <summary>
         /// Builds the text in a field across recursive calls, so it cannot run concurrently; levels
         /// 0 and 1 return it, deeper ones return null.
@@ -106,38 +106,38 @@ namespace Common
         {
             if (lvl == 0)
             {
-                TreeStringString = "";
+                _treeString = "";
             }
             // Two dots of indentation per level; for example level 2 gives "....".
             string T = string.Concat(Enumerable.Repeat(".", lvl*2));
-            TreeStringString = TreeStringString + string.Format("{1}[{0}]\r\n", parentstructure.Name,T);
+            _treeString = _treeString + string.Format("{1}[{0}]\r\n", parentstructure.Name,T);
                 foreach (msFile F in parentstructure.Files)
                 {
-                    TreeStringString = TreeStringString + string.Format("{1}.....{0}\r\n", F.Filename,T);
+                    _treeString = _treeString + string.Format("{1}.....{0}\r\n", F.Filename,T);
                 }
                 foreach (msShortcut S in parentstructure.Shortcuts)
                 {
-                    TreeStringString = TreeStringString + string.Format("-> {1}.....{0}\r\n", S.Name,T);
+                    _treeString = _treeString + string.Format("-> {1}.....{0}\r\n", S.Name,T);
                 }
             foreach (msStructure SubStructure in parentstructure.SubStructure)
             {
                 TreeString(SubStructure,lvl+1);
             }
             if (lvl < 2) {
-                return TreeStringString;
+                return _treeString;
             }
 
             return null;
         }
 
-        msStructure _varFindShortcutStructure;
+        msStructure _foundShortcutStructure;
         /// <summary>
         /// Searches depth-first for the first shortcut folder below the base; the base itself is
         /// never checked.
         /// </summary>
         public msStructure FindShortcutStructure(msStructure BaseStruct = null)
         {
-            _varFindShortcutStructure = null;
+            _foundShortcutStructure = null;
             if (BaseStruct == null)
             {
                 BaseStruct = this;
@@ -146,8 +146,8 @@ namespace Common
             {
                 if (S.isShortcutFolder == true)
                 {
-                    _varFindShortcutStructure = S;
-                    return _varFindShortcutStructure;
+                    _foundShortcutStructure = S;
+                    return _foundShortcutStructure;
                 }
                 // The recursive call stores its result in the same field, which the method then
                 // returns after break.
@@ -156,7 +156,7 @@ namespace Common
                     break;
                 }
             }
-            return _varFindShortcutStructure;
+            return _foundShortcutStructure;
         }
 
         public msStructure()
@@ -277,13 +277,13 @@ namespace Common
         }
 
 
-        msFile _varFindFileById;
+        msFile _foundFile;
         /// <summary>
         /// The base's own files are not searched, only those of its sub-levels.
         /// </summary>
         public msFile FindFileById(long FileId, msStructure BaseStruct = null)
         {
-            _varFindFileById = null;
+            _foundFile = null;
             if (BaseStruct == null)
             {
                 BaseStruct = this;
@@ -294,8 +294,8 @@ namespace Common
                 {
                     if (F.FileId == FileId)
                     {
-                        _varFindFileById = F;
-                        return _varFindFileById;
+                        _foundFile = F;
+                        return _foundFile;
                     }
                 }
                 if (FindFileById(FileId, S) != null)
@@ -303,7 +303,7 @@ namespace Common
                     break;
                 }
             }
-            return _varFindFileById;
+            return _foundFile;
         }
 
         public msStructure AddSub(string name, string info = "")
