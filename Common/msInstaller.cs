@@ -170,7 +170,7 @@ namespace Common
                 w.Write(0x4C);
                 w.Write(new Guid("00021401-0000-0000-C000-000000000046").ToByteArray());
                 w.Write(flags);
-                w.Write(0x80);                          // FILE_ATTRIBUTE_NORMAL
+                w.Write((int)FileAttributes.Normal);
                 w.Write(new byte[24]);                  // creation, access and write times
                 w.Write(File.Exists(target) ? (int)new FileInfo(target).Length : 0);
                 w.Write(0);                             // icon index

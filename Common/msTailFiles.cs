@@ -50,8 +50,8 @@ namespace Common
             BinaryReader reader = new BinaryReader(fs, Encoding.UTF8);
             fs.Seek(-TrailerLength, SeekOrigin.End);
             long indexOffset = reader.ReadInt64();
-            byte[] hash = reader.ReadBytes(32);
-            byte[] magic = reader.ReadBytes(8);
+            byte[] hash = reader.ReadBytes(_passwordHash.Length);
+            byte[] magic = reader.ReadBytes(Magic.Length);
             if (!Equal(magic, Magic) || !Equal(hash, _passwordHash) || indexOffset < 0 || indexOffset > fs.Length - TrailerLength)
                 return;
             fs.Seek(indexOffset, SeekOrigin.Begin);
